@@ -136,8 +136,9 @@ namespace X_Graph
                     else
                     {
                         seenX = true;
-                        // A bare x or -x has an implied coefficient of 1 or -1.
+                        // A bare x, +x or -x has an implied coefficient of 1 or -1.
                         if (temp == "") temp = "1";//ex: y = x^2 + 3
+                        else if (temp == "+") temp = "1";// ex: y = x^2 + x
                         else if (temp == "-") temp = "-1";// ex: y = -x^3
                         coefficients.Add(double.Parse(temp));
                         temp = "";

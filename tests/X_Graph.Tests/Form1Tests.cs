@@ -107,6 +107,7 @@ namespace X_Graph.Tests
 
         [Theory]
         [InlineData("y=-x^2", "-2x")]
+        [InlineData("y=x^3+x", "3x^2+1")]
         [InlineData("3x", "3")]
         [InlineData("5", "0")]
         [InlineData("x^2-4x+3", "2x-4")]
