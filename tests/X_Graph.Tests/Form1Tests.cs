@@ -63,10 +63,11 @@ namespace X_Graph.Tests
             {
                 Assert.StartsWith("Data Table:\n", LabelText(name));
                 return LabelText(name).Substring("Data Table:\n".Length).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
-            });
+            }).ToList();
             var expected = Enumerable.Range(-50, 101).Select(x => "(" + x + "," + (7L * x * x * x + 2) + ")");
             Assert.Equal(expected, rows);
-            Assert.Equal("(-50,-874998)", expected.First());
+            Assert.Equal("(-50,-874998)", rows[0]);
+            Assert.Equal("(50,875002)", rows[100]);
         }
 
         [Fact]
