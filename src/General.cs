@@ -59,11 +59,12 @@ namespace X_Graph
         {
             if (c == '-')
             {
-                if (c == '+') return '-';
+                if (lc == '+') return '-';
                 else
-                    if (c == '-') return '+';
+                    if (lc == '-') return '+';
             }
             if (lc == '+') return c;
+            if (lc == '-' && c == '+') return '-';
             return 'r';
         }
         /// <summary>

@@ -1,0 +1,22 @@
+using Xunit;
+
+namespace X_Graph.Tests
+{
+    public class GeneralTests
+    {
+        static object Call(string method, params object[] args)
+        {
+            return typeof(Form1).Assembly.GetType("X_Graph.General").GetMethod(method).Invoke(null, args);
+        }
+
+        [Theory]
+        [InlineData('+', '-', '-')]
+        [InlineData('-', '+', '-')]
+        [InlineData('-', '-', '+')]
+        [InlineData('+', '+', '+')]
+        public void NegateCombinesTwoSigns(char last, char current, char sign)
+        {
+            Assert.Equal(sign, Call("negate", last, current));
+        }
+    }
+}
