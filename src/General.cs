@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace X_Graph
@@ -104,8 +105,8 @@ namespace X_Graph
             return -1; // Didn't find any closing bracket to match
         }
         /// <summary>
-        /// Replaces integer b^p with its value, every occurrence: "2^3+1" gives "8+1". Non-integer
-        /// operands make int.Parse throw.
+        /// Replaces each integer b^p with its value, left to right: "2^3+12^3" gives "8+1728".
+        /// Non-integer operands make int.Parse throw.
         /// </summary>
         public static string doPowers(string str)
         {
@@ -125,7 +126,7 @@ namespace X_Graph
                     {
                         int p = int.Parse(temp);
                         int res = (int)Math.Pow(b, p);
-                        str = str.Replace(b + "^" + p, res + "");
+                        str = new Regex(Regex.Escape(b + "^" + p)).Replace(str, res + "", 1);
                     }
                     lastC = arr[i];
                     // An empty operand, e.g. before a leading '-', counts as 1.
@@ -138,7 +139,7 @@ namespace X_Graph
             {
                 int p = int.Parse(temp);
                 int res = (int)Math.Pow(b, p);
-                str = str.Replace(b + "^" + p, res + "");
+                str = new Regex(Regex.Escape(b + "^" + p)).Replace(str, res + "", 1);
             }
             return str;
         }

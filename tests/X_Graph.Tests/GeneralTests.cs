@@ -18,5 +18,11 @@ namespace X_Graph.Tests
         {
             Assert.Equal(sign, Call("negate", last, current));
         }
+
+        [Fact]
+        public void DoPowersKeepsALongerPowerWhoseEndMatchesAnEarlierOne()
+        {
+            Assert.Equal("8+1728", Call("doPowers", "2^3+12^3"));
+        }
     }
 }
