@@ -121,6 +121,7 @@ namespace X_Graph
             coefficients.Clear();
             powers.Clear();
             bool seenX = false;
+            f = f.Replace(" ", ""); // spaces, as in "y = x^2 + 3", are skipped
             if (f.Length > 2) //to respect any other format they may enter
                 if (f.Substring(0, 2).Equals("y="))
                     f = f.Substring(2, f.Length-2);
@@ -249,10 +250,17 @@ namespace X_Graph
             if (textBox1.Text != "")
             {
                 string eq = textBox1.Text;
-                string d = derive(eq);
-                lblDeriv1.Text = "First Derivative: " + d;
-                Graph(lblGraph.CreateGraphics(),eq);            
-                lblDeriv2.Text = "Second Derivative: " + derive(d);
+                try
+                {
+                    string d = derive(eq);
+                    lblDeriv1.Text = "First Derivative: " + d;
+                    Graph(lblGraph.CreateGraphics(),eq);            
+                    lblDeriv2.Text = "Second Derivative: " + derive(d);
+                }
+                catch (FormatException)
+                {
+                    MessageBox.Show("The Function Is Not Valid!");
+                }
             }
             else
             {

@@ -83,8 +83,10 @@ namespace X_Graph.Tests
             }
         }
 
-        [Fact]
-        public void EmptyFieldShowsMessageAndChangesNoLabel()
+        [Theory]
+        [InlineData("")]
+        [InlineData("sample: y=7x^3+2")]
+        public void EmptyOrInvalidFieldShowsMessageAndChangesNoLabel(string function)
         {
             bool sawMessage = false;
             var closer = new Timer { Interval = 200 };
@@ -98,8 +100,8 @@ namespace X_Graph.Tests
                     }
             };
             closer.Start();
-            Calculate("");
-            closer.Dispose();
+            try { Calculate(function); }
+            finally { closer.Dispose(); }
             Assert.True(sawMessage);
             Assert.Equal("First Derivative:", LabelText("lblDeriv1"));
             Assert.Equal("Second Derivative:", LabelText("lblDeriv2"));
@@ -113,6 +115,7 @@ namespace X_Graph.Tests
         [InlineData("5", "0")]
         [InlineData("x^2-4x+3", "2x-4")]
         [InlineData("2x-4", "2")]
+        [InlineData("y = x^2 + 3", "2x")]
         public void DeriveFollowsTheTermRules(string function, string derivative)
         {
             Assert.Equal(derivative, Call("derive", function));
