@@ -220,7 +220,7 @@ namespace X_Graph
             double h = 0;
                          //use previous points to stay on track
             double prevX = (-500 + (W / 2));//Start X point
-            double prevY = evaluate(eq, -50);
+            double prevY = General.round(H / 2 - evaluate(eq, -50) * 10);
             for (double i = -50; i <= 50; i++)//Range of x
             {
 
