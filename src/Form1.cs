@@ -191,6 +191,7 @@ namespace X_Graph
             g.DrawLine(black, W / 2, 10, W / 2, H - 10);
             g.DrawLine(black, 10, H / 2, W - 10, H / 2);
             //Number into graph
+            black.Dispose();
             black = new Pen(Color.Black, 1f);
             for (int i = W/2, f = W/2 ; i < W && f > 0; i+=10, f-=10)
             {
@@ -202,6 +203,7 @@ namespace X_Graph
                 g.DrawLine(black, W / 2 + 3, i, W / 2 - 3, i);
                 g.DrawLine(black, W / 2 + 3, f, W / 2 - 3, f);
             }
+            black.Dispose();
             // Clear rows from the previous run before Graph appends new ones.
             lblData1.Text = "Data Table:\n";
             lblData2.Text = "Data Table:\n";
@@ -239,6 +241,7 @@ namespace X_Graph
                 prevX = General.round(i * 10 + W/2 );
                 prevY = General.round(H / 2 - h * 10);
             }
+            red.Dispose();
         }
 
         /// <summary>
@@ -254,7 +257,8 @@ namespace X_Graph
                 {
                     string d = derive(eq);
                     lblDeriv1.Text = "First Derivative: " + d;
-                    Graph(lblGraph.CreateGraphics(),eq);            
+                    using (Graphics g = lblGraph.CreateGraphics())
+                        Graph(g, eq);
                     lblDeriv2.Text = "Second Derivative: " + derive(d);
                 }
                 catch (FormatException)
