@@ -222,7 +222,7 @@ namespace X_Graph
             double h = 0;
                          //use previous points to stay on track
             double prevX = (-500 + (W / 2));//Start X point
-            double prevY = General.round(H / 2 - evaluate(eq, -50) * 10);
+            double prevY = General.clamp(H / 2 - evaluate(eq, -50) * 10);
             for (double i = -50; i <= 50; i++)//Range of x
             {
 
@@ -236,10 +236,10 @@ namespace X_Graph
                 try { graph.DrawLine(red, (int)prevX, (int)prevY, (int)(i * 10 + W / 2), (int)(H / 2 - h * 10)); }
                 catch (Exception) { }
                 // Pixel x = x*10 + W/2 and pixel y = H/2 - y*10, since screen y grows downward.
-                // With W=694 and H=434, (1,2) maps to (357,197). round keeps the next int casts in
+                // With W=694 and H=434, (1,2) maps to (357,197). clamp keeps the next int casts in
                 // range.
-                prevX = General.round(i * 10 + W/2 );
-                prevY = General.round(H / 2 - h * 10);
+                prevX = General.clamp(i * 10 + W/2 );
+                prevY = General.clamp(H / 2 - h * 10);
             }
             red.Dispose();
         }

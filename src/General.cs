@@ -21,7 +21,7 @@ namespace X_Graph
         /// Clamps to one inside int range so later (int) casts stay valid; NaN passes through
         /// unchanged.
         /// </summary>
-        public static double round(double val)
+        public static double clamp(double val)
         {
             if (val >= int.MaxValue)
                 return int.MaxValue - 1;
