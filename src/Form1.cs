@@ -76,14 +76,14 @@ namespace X_Graph
         }
         /// <summary>
         /// f is not read: the result comes from the lists left by the last parseBinomial, e.g.
-        /// [7,2] and [3,0] at y=2 give 7*8+2 = 58.
+        /// [7,2] and [3,0] at x=2 give 7*8+2 = 58.
         /// </summary>
-        private double evaluate(string f, double y)
+        private double evaluate(string f, double x)
         {
             double res = 0;
             for (int i = 0; i < coefficients.Count; i++)
             {
-                res += coefficients[i] * Math.Pow(y, powers[i]);
+                res += coefficients[i] * Math.Pow(x, powers[i]);
             }
             return res;
             
@@ -219,27 +219,27 @@ namespace X_Graph
             Label data = lblData1;
             int s = 1; // counter for new line for lblData
             Pen red = new Pen(Color.Red, 1f);//Red pen for graph
-            double h = 0;
+            double y = 0;
                          //use previous points to stay on track
             double prevX = (-500 + (W / 2));//Start X point
             double prevY = General.clamp(H / 2 - evaluate(eq, -50) * 10);
             for (double i = -50; i <= 50; i++)//Range of x
             {
 
-                h = evaluate(eq, i);//evaluate it with x value to receive y
+                y = evaluate(eq, i);//evaluate it with x value to receive y
                 // s starts at 1, so the first switch comes after 33 rows and later ones every 34.
                 if ((s = ++s % LBLDATA_CAPACITY) == 0) data = nextLabel(data);
-                data.Text += "(" + i + "," + h + ")\n";
+                data.Text += "(" + i + "," + y + ")\n";
 
                 //Draw graph
                 //X : (x value * 10, y value * 10) must be int
-                try { graph.DrawLine(red, (int)prevX, (int)prevY, (int)(i * 10 + W / 2), (int)(H / 2 - h * 10)); }
+                try { graph.DrawLine(red, (int)prevX, (int)prevY, (int)(i * 10 + W / 2), (int)(H / 2 - y * 10)); }
                 catch (Exception) { }
                 // Pixel x = x*10 + W/2 and pixel y = H/2 - y*10, since screen y grows downward.
                 // With W=694 and H=434, (1,2) maps to (357,197). clamp keeps the next int casts in
                 // range.
                 prevX = General.clamp(i * 10 + W/2 );
-                prevY = General.clamp(H / 2 - h * 10);
+                prevY = General.clamp(H / 2 - y * 10);
             }
             red.Dispose();
         }
