@@ -98,12 +98,12 @@ namespace X_Graph
             string res = "";
             for (int i = 0; i < coefficients.Count; i++)
             {
-                double doPower = powers[i] - 1, multBy = coefficients[i] * powers[i];
-                if (doPower == 0) res += General.addSign(multBy);
+                double newPower = powers[i] - 1, newCoef = coefficients[i] * powers[i];
+                if (newPower == 0) res += General.addSign(newCoef);
                 else
-                if (doPower == 1) res += General.addSign(multBy) + "x";
+                if (newPower == 1) res += General.addSign(newCoef) + "x";
                 else
-                if (doPower != -1) res +=General.addSign(multBy) + "x^" + doPower;
+                if (newPower != -1) res +=General.addSign(newCoef) + "x^" + newPower;
             }
             if (res == "") return "0";
             // addSign puts '+' before the first positive term too; it is dropped here.
