@@ -186,24 +186,24 @@ namespace X_Graph
         private void DrawGraphBase(Graphics g)
         {
             //Draw Axis
-            Pen black = new Pen(Color.Blue, 1f);
+            Pen pen = new Pen(Color.Blue, 1f);
             g.Clear(Color.White);
-            g.DrawLine(black, W / 2, 10, W / 2, H - 10);
-            g.DrawLine(black, 10, H / 2, W - 10, H / 2);
+            g.DrawLine(pen, W / 2, 10, W / 2, H - 10);
+            g.DrawLine(pen, 10, H / 2, W - 10, H / 2);
             //Number into graph
-            black.Dispose();
-            black = new Pen(Color.Black, 1f);
+            pen.Dispose();
+            pen = new Pen(Color.Black, 1f);
             for (int i = W/2, f = W/2 ; i < W && f > 0; i+=10, f-=10)
             {
-                g.DrawLine(black, i, H/2 + 3, i, H/2 - 3);
-                g.DrawLine(black, f, H/2 + 3, f, H/2 - 3);
+                g.DrawLine(pen, i, H/2 + 3, i, H/2 - 3);
+                g.DrawLine(pen, f, H/2 + 3, f, H/2 - 3);
             }
             for (int i = H/2, f = H/2; i < H && f > 0; i+=10, f-=10)
             {
-                g.DrawLine(black, W / 2 + 3, i, W / 2 - 3, i);
-                g.DrawLine(black, W / 2 + 3, f, W / 2 - 3, f);
+                g.DrawLine(pen, W / 2 + 3, i, W / 2 - 3, i);
+                g.DrawLine(pen, W / 2 + 3, f, W / 2 - 3, f);
             }
-            black.Dispose();
+            pen.Dispose();
             // Clear rows from the previous run before Graph appends new ones.
             lblData1.Text = "Data Table:\n";
             lblData2.Text = "Data Table:\n";
