@@ -116,8 +116,8 @@ namespace X_Graph
         /// </summary>
         private void parseBinomial(string f)
         {
-            string temp = "";
-            string mul = "";
+            string coef = "";
+            string power = "";
             coefficients.Clear();
             powers.Clear();
             bool seenX = false;
@@ -132,17 +132,17 @@ namespace X_Graph
                 {
                     if (f[i] != 'x')
                     {
-                        temp += f[i];
+                        coef += f[i];
                     }
                     else
                     {
                         seenX = true;
                         // A bare x, +x or -x has an implied coefficient of 1 or -1.
-                        if (temp == "") temp = "1";//ex: y = x^2 + 3
-                        else if (temp == "+") temp = "1";// ex: y = x^2 + x
-                        else if (temp == "-") temp = "-1";// ex: y = -x^3
-                        coefficients.Add(double.Parse(temp));
-                        temp = "";
+                        if (coef == "") coef = "1";//ex: y = x^2 + 3
+                        else if (coef == "+") coef = "1";// ex: y = x^2 + x
+                        else if (coef == "-") coef = "-1";// ex: y = -x^3
+                        coefficients.Add(double.Parse(coef));
+                        coef = "";
                     }
                 }
                 else
@@ -150,28 +150,28 @@ namespace X_Graph
                     {
                         seenX = false;
                         // No exponent after x means power 1.
-                        if (mul == "") mul = "1";
+                        if (power == "") power = "1";
                     //ex: y = x + 2
-                    powers.Add(double.Parse(mul));
-                        mul = "";
+                    powers.Add(double.Parse(power));
+                        power = "";
                         // The operator opens the next coefficient so its sign is kept, e.g. "-4".
-                        temp = f[i] + ""; // so it can go on without leaving last char
+                        coef = f[i] + ""; // so it can go on without leaving last char
                     }
                     else
                         if (f[i] != '^') //base on x^n
-                            mul += f[i];
+                            power += f[i];
             }
             // Text after the last x, or with no x at all, is a constant term of power 0.
-            if (temp != "")
+            if (coef != "")
             {
-                coefficients.Add(double.Parse(temp));
+                coefficients.Add(double.Parse(coef));
                 powers.Add(0);
-                temp = "";
+                coef = "";
             }
             else
-                if (mul != "")
+                if (power != "")
                 {
-                powers.Add(double.Parse(mul));
+                powers.Add(double.Parse(power));
             }
             else
                 if (powers.Count != coefficients.Count)
