@@ -38,7 +38,6 @@ namespace X_Graph
             string res = "";
             if (power == "") power = "1";
             if (coef == "") coef = "1";
-            power = power.Substring(0, power.Length);
             res += (double.Parse(coef) * double.Parse(power));
             if (power == "2")
                 res += "x";
