@@ -227,7 +227,7 @@ namespace X_Graph
             {
 
                 y = evaluate(eq, i);//evaluate it with x value to receive y
-                // s starts at 1, so the first switch comes after 33 rows and later ones every 34.
+                // s starts at 1, so the first switch comes after 32 rows and later ones every 34.
                 if ((s = ++s % LBLDATA_CAPACITY) == 0) data = nextLabel(data);
                 data.Text += "(" + i + "," + y + ")\n";
 
